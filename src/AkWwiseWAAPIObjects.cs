@@ -6,6 +6,18 @@ using System.Collections.Generic;
 /// not properties.
 /// </summary>
 [Serializable]
+public class JsonSerializable {
+}
+
+[Serializable]
+public struct WwiseObjectInfoJsonObject {
+    public string id;
+    public string name;
+    public string type;
+    public string path;
+}
+
+[Serializable]
 public class PingWwiseObject : JsonSerializable {
     public bool isAvailable;
 }
