@@ -6,18 +6,6 @@ using System.Collections.Generic;
 /// not properties.
 /// </summary>
 [Serializable]
-public class JsonSerializable {
-}
-
-[Serializable]
-public struct WwiseObjectInfoJsonObject {
-    public string id;
-    public string name;
-    public string type;
-    public string path;
-}
-
-[Serializable]
 public class PingWwiseObject : JsonSerializable {
     public bool isAvailable;
 }
@@ -62,4 +50,16 @@ public struct WwiseStructureObjects {
 
     void ParseInfo() {
     }
+}
+
+[Serializable]
+public class JsonSerializable {
+}
+
+[Serializable]
+public struct WwiseObjectInfoJsonObject {
+    public string id;
+    public string name;
+    public string type;
+    public string path;
 }
